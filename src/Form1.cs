@@ -117,6 +117,7 @@ namespace FastWiFi
             {
                 notifyIcon1.Visible = true;
                 ShowInTaskbar = false;
+                this.Hide();    //隐藏窗口,只留托盘图标(Mono改ShowInTaskbar时重建窗口,窗口会还原)
             }
         }
 
@@ -125,9 +126,11 @@ namespace FastWiFi
         {
             // Closing is cancelled and the window only minimizes, which OnResize turns into
             // tray-only. The tray menu's exit item is the way to quit.
+            if (exiting) return;    //Mono的Application.Exit()也会引发Closing,退出时不拦截
             this.WindowState = FormWindowState.Minimized;
             e.Cancel = true;
         }
+        private bool exiting = false;   //托盘菜单的"退出"已按下
         /// <summary>
         /// 通过托盘把窗口还原
         /// </summary>
@@ -170,6 +173,8 @@ namespace FastWiFi
                 StopWiFi();         //关闭无线网络功能
                 DisallowWiFi();     //删除无线网络
             }
+            exiting = true;
+            notifyIcon1.Visible = false;    //先移除托盘图标,Mono在退出时回收仍显示的托盘图标会卡住或崩溃
             Application.Exit();
         }
         #endregion
