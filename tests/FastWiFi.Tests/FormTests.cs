@@ -168,9 +168,9 @@ namespace FastWiFi.Tests
 
                 string[] commands = File.ReadAllLines(Path.Combine(w.State, "commands"));
                 int create = Array.FindIndex(commands, c => c.Contains("mode=allow"));
-                Assert.True(Array.FindIndex(commands, c => c.EndsWith("\"off\"")) < create);
-                Assert.True(Array.IndexOf(commands, "netsh wlan stop hostednetwork") < create);
-                Assert.True(Array.IndexOf(commands, "netsh wlan set hostednetwork mode=disallow") < create);
+                Assert.InRange(Array.FindIndex(commands, c => c.EndsWith("\"off\"")), 0, create - 1);
+                Assert.InRange(Array.IndexOf(commands, "netsh wlan stop hostednetwork"), 0, create - 1);
+                Assert.InRange(Array.IndexOf(commands, "netsh wlan set hostednetwork mode=disallow"), 0, create - 1);
                 Assert.DoesNotContain("net start wlansvc", commands);
                 Assert.Equal("yes", w.StateOf("started"));
                 Assert.Equal("无线网络连接 2|本地连接", w.StateOf("sharing"));

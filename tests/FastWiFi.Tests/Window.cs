@@ -23,7 +23,6 @@ namespace FastWiFi.Tests
         public static readonly Color Blue = Color.FromArgb(59, 158, 223);
         public static readonly Color Grey = Color.FromArgb(157, 158, 160);
 
-
         // One UI thread runs the program for every test in turn: under Mono, a second UI thread in the
         // process hangs the BackgroundWorker's direct updates of the controls.
         static readonly BlockingCollection<Window> Runs = new BlockingCollection<Window>();
@@ -109,8 +108,11 @@ namespace FastWiFi.Tests
         public void ClickStart()
         {
             Do(() => Get<Button>("btnSubmit").PerformClick());
-            while (Read(() => Get<System.ComponentModel.BackgroundWorker>("backgroundWorker1").IsBusy))
+            for (int i = 0; Read(() => Get<System.ComponentModel.BackgroundWorker>("backgroundWorker1").IsBusy); i++)
+            {
+                Assert.True(i < 600, "the BackgroundWorker did not finish");
                 Thread.Sleep(100);
+            }
         }
 
         /// <summary>Waits up to five seconds for what the window manager does in its own time.</summary>
