@@ -53,8 +53,8 @@ namespace FastWiFi
                     txtWifiName.Text = Dns.GetHostName().ToString();  //获取计算机名
                 }
 
+                GetWirelessInfo();  //获取无线网卡列表(先于网络配置,以便从中删除无线网卡)
                 GetNetInfo();       //获取网络配置
-                GetWirelessInfo();  //获取无线网卡列表
 
                 #region 完成按钮显示的逻辑
                 if (cbBoxNetwork.Text.Trim().Length == 0)  //如果获取不到网络配置
@@ -122,15 +122,15 @@ namespace FastWiFi
         }
 
         //捕捉关闭按钮按下事件
-        protected override void OnClosing(System.ComponentModel.CancelEventArgs e)
+        protected override void OnFormClosing(FormClosingEventArgs e)
         {
-            // Closing is cancelled and the window only minimizes, which OnResize turns into
-            // tray-only. The tray menu's exit item is the way to quit.
-            if (exiting) return;    //Mono的Application.Exit()也会引发Closing,退出时不拦截
+            // The user's close is cancelled and the window only minimizes, which OnResize turns into
+            // tray-only. Application.Exit (the tray menu's exit item, the Windows 7 check) and a
+            // shutdown close it.
+            if (e.CloseReason != CloseReason.UserClosing) return;
             this.WindowState = FormWindowState.Minimized;
             e.Cancel = true;
         }
-        private bool exiting = false;   //托盘菜单的"退出"已按下
         /// <summary>
         /// 通过托盘把窗口还原
         /// </summary>
@@ -173,7 +173,6 @@ namespace FastWiFi
                 StopWiFi();         //关闭无线网络功能
                 DisallowWiFi();     //删除无线网络
             }
-            exiting = true;
             notifyIcon1.Visible = false;    //先移除托盘图标,Mono在退出时回收仍显示的托盘图标会卡住或崩溃
             Application.Exit();
         }
@@ -193,8 +192,8 @@ namespace FastWiFi
         #region 按下刷新按钮后再次执行
         private void btnRefurbish_Click(object sender, EventArgs e)
         {
+            GetWirelessInfo();  //获取无线网卡列表(先于网络配置,以便从中删除无线网卡)
             GetNetInfo();       //获取网络配置
-            GetWirelessInfo();  //获取无线网卡列表
             if (cbBoxNetwork.Text.Trim().Length > 0)     //如果通过本地连接查找到了网卡
             {
                 btnRefurbish.Visible = false;               //隐藏刷新按钮
@@ -264,16 +263,16 @@ namespace FastWiFi
             #region 执行启动命令
             // The button text picks start or stop. Each branch sets the opposite text at its end,
             // so the next click reverses the action.
-            if (btnSubmit.Text == "启动")   //如果按钮的文字是"启动",执行此指令块
+            if (OnUI(() => btnSubmit.Text) == "启动")   //如果按钮的文字是"启动",执行此指令块
             {
-                btnSubmitAshy();    //按键变灰
+                Invoke(new MethodInvoker(btnSubmitAshy));    //按键变灰
 
                 #region 打开主窗口中与"HKEY_CURRENT_USER\\Software\\FastWiFi"路径
                 // CreateSubKey opens the key or creates it. The values are saved before any netsh
                 // step, so they persist even if starting fails.
                 RegistryKey RootKey = Registry.CurrentUser.OpenSubKey("Software", true).CreateSubKey("FastWiFi"); //打开"HKEY_CURRENT_USER\\Software\\FastWiFi"
-                RootKey.SetValue("Name", txtWifiName.Text.Trim());       //设置键值"HKEY_CURRENT_USER\\Software\\FastWiFi\\Name"
-                RootKey.SetValue("Password", txtWifiPwd.Text.Trim());    //设置键值"HKEY_CURRENT_USER\\Software\\FastWiFi\\Password"
+                RootKey.SetValue("Name", OnUI(() => txtWifiName.Text.Trim()));       //设置键值"HKEY_CURRENT_USER\\Software\\FastWiFi\\Name"
+                RootKey.SetValue("Password", OnUI(() => txtWifiPwd.Text.Trim()));    //设置键值"HKEY_CURRENT_USER\\Software\\FastWiFi\\Password"
                 RootKey.Close();  //关闭注册表文件
                 #endregion
 
@@ -286,7 +285,7 @@ namespace FastWiFi
                 if (WiFiInfo.Length > 0)                   //如果虚拟线网网络的名称存在
                 {
                     GetIcsVBS();        //生成专为启用Internet连接共享而写的文件
-                    NetShare(WiFiInfo, cbBoxNetwork.Text.Trim(), "off");    //关闭共享
+                    NetShare(WiFiInfo, OnUI(() => cbBoxNetwork.Text.Trim()), "off");    //关闭共享
                     DeleteIcsVBS();     //删除专为启用Internet连接共享而写的文件
                     StopWiFi();     //关闭无线网络功能
                     DisallowWiFi();     //重设无线网络功能
@@ -300,7 +299,7 @@ namespace FastWiFi
                     Thread.Sleep(2000);    //让系统反应2秒
                 }
                 backgroundWorker1.ReportProgress(30, "");
-                CreateWiFi(txtWifiName.Text.Trim(), txtWifiPwd.Text.Trim());   //创建Wi-Fi
+                CreateWiFi(OnUI(() => txtWifiName.Text.Trim()), OnUI(() => txtWifiPwd.Text.Trim()));   //创建Wi-Fi
                 backgroundWorker1.ReportProgress(40, "");
                 StartWiFi();    //开启无线网络功能
                 backgroundWorker1.ReportProgress(50, "");
@@ -308,23 +307,23 @@ namespace FastWiFi
                 backgroundWorker1.ReportProgress(60, "");
                 // The adapter name is looked up again instead of reusing the earlier value, which
                 // was read before the hosted network was created and may be empty.
-                NetShare(GetVirtualWiFiInfo(), cbBoxNetwork.Text.Trim(), "on");     //开启共享
+                NetShare(GetVirtualWiFiInfo(), OnUI(() => cbBoxNetwork.Text.Trim()), "on");     //开启共享
                 backgroundWorker1.ReportProgress(75, "");
                 DeleteIcsVBS();     //删除专为启用Internet连接共享而写的文件
 
                 backgroundWorker1.ReportProgress(90, "");
-                btnSubmit.Text = "停止";   //更改按键的文字为"停止"
-                btnSubmitBlue();
+                Invoke(new MethodInvoker(() => btnSubmit.Text = "停止"));   //更改按键的文字为"停止"
+                Invoke(new MethodInvoker(btnSubmitBlue));
                 backgroundWorker1.ReportProgress(100, "");
             }
             #endregion
             #region 执行停止按钮的步骤
             else   //如果按键的文字为"停止"则执行此指令块
             {
-                btnSubmitAshy();
+                Invoke(new MethodInvoker(btnSubmitAshy));
                 GetIcsVBS();        //生成专为启用Internet连接共享而写的文件
                 backgroundWorker1.ReportProgress(80, "");
-                NetShare(GetVirtualWiFiInfo(), cbBoxNetwork.Text.Trim(), "off");     //关闭共享
+                NetShare(GetVirtualWiFiInfo(), OnUI(() => cbBoxNetwork.Text.Trim()), "off");     //关闭共享
                 backgroundWorker1.ReportProgress(60, "");
                 DeleteIcsVBS();     //删除专为启用Internet连接共享而写的文件
                 backgroundWorker1.ReportProgress(40, "");
@@ -332,13 +331,20 @@ namespace FastWiFi
                 backgroundWorker1.ReportProgress(25, "");
                 DisallowWiFi();     //删除无络功能
                 backgroundWorker1.ReportProgress(15, "");
-                btnSubmit.Text = "启动";   //更改按键的文字为"启动"
-                btnSubmitBlue();
+                Invoke(new MethodInvoker(() => btnSubmit.Text = "启动"));   //更改按键的文字为"启动"
+                Invoke(new MethodInvoker(btnSubmitBlue));
                 backgroundWorker1.ReportProgress(0, "");
 
             }
 
             #endregion
+        }
+        /// <summary>
+        /// 在界面线程上读取控件(后台线程不能直接访问控件)
+        /// </summary>
+        private T OnUI<T>(Func<T> read)
+        {
+            return (T)Invoke(read);
         }
         #endregion
         #endregion

@@ -266,5 +266,15 @@ namespace FastWiFi.Tests
                 Assert.Equal(hostedNetwork ? "disallow" : "", w.StateOf("mode"));
             }
         }
+
+        [Fact]
+        public void Application_Exit_from_elsewhere_ends_the_program_too()   // the Windows 7 check, a shutdown
+        {
+            using (var w = new Window())
+            {
+                w.Form.BeginInvoke((MethodInvoker)Application.Exit);
+                Assert.True(w.Ended(30000), "the program did not end");
+            }
+        }
     }
 }

@@ -24,7 +24,7 @@ namespace FastWiFi.Tests
         public static readonly Color Grey = Color.FromArgb(157, 158, 160);
 
         // One UI thread runs the program for every test in turn: under Mono, a second UI thread in the
-        // process hangs the BackgroundWorker's direct updates of the controls.
+        // process was seen to hang the BackgroundWorker's updates of the controls.
         static readonly BlockingCollection<Window> Runs = new BlockingCollection<Window>();
         static Window opening;
         readonly ManualResetEventSlim opened = new ManualResetEventSlim(), ended = new ManualResetEventSlim();
@@ -38,6 +38,7 @@ namespace FastWiFi.Tests
             while (!Directory.Exists(Path.Combine(dir, "stubs")))
                 dir = Path.GetDirectoryName(dir);
             Environment.SetEnvironmentVariable("PATH", Path.Combine(dir, "stubs") + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+            Control.CheckForIllegalCrossThreadCalls = true;   // as under a debugger: a control used off the UI thread throws
 
             var ui = new Thread(() =>
             {
