@@ -13,7 +13,7 @@ namespace FastWiFi.Tests
 {
     public class FormTests
     {
-        // Job 1: start
+        // start
         [Fact]
         public void Start_lists_the_adapters_and_turns_start_blue()
         {
@@ -45,7 +45,7 @@ namespace FastWiFi.Tests
             }
         }
 
-        // Job 2: missing adapter and 刷新
+        // missing adapter and 刷新
         [Fact]
         public void Missing_ethernet_asks_for_refresh_which_lists_it_once_back()
         {
@@ -104,7 +104,7 @@ namespace FastWiFi.Tests
             }
         }
 
-        // Job 3: input check
+        // input check
         [Fact]
         public void Input_check_greys_start_and_a_click_then_does_nothing()
         {
@@ -132,7 +132,7 @@ namespace FastWiFi.Tests
             }
         }
 
-        // Job 4: 启动
+        // 启动
         [Fact]
         public void Start_saves_the_settings_and_shares_the_connection_over_a_new_hosted_network()
         {
@@ -177,7 +177,7 @@ namespace FastWiFi.Tests
             }
         }
 
-        // Job 5: 停止
+        // 停止
         [Fact]
         public void Stop_turns_sharing_off_and_removes_the_hosted_network()
         {
@@ -196,7 +196,7 @@ namespace FastWiFi.Tests
             }
         }
 
-        // Job 6: tray
+        // tray
         [Fact]
         public void Close_box_and_minimize_hide_to_the_tray_which_brings_the_window_back()
         {
@@ -225,7 +225,7 @@ namespace FastWiFi.Tests
             }
         }
 
-        // Job 7: 关于程序
+        // 关于程序
         [Fact]
         public void About_opens_AboutBox1_and_its_OK_closes_it()
         {
@@ -249,7 +249,7 @@ namespace FastWiFi.Tests
             }
         }
 
-        // Job 8: 退出
+        // 退出
         [Theory]
         [InlineData(true)]
         [InlineData(false)]
