@@ -50,7 +50,7 @@ namespace FastWiFi
                 }
                 catch (Exception)       //如果上一步没有键值就通过此处获取计算机名
                 {
-                    txtWifiName.Text = Dns.GetHostName().ToString();  //获取计算机名
+                    txtWifiName.Text = Dns.GetHostName();  //获取计算机名
                 }
 
                 GetWirelessInfo();  //获取无线网卡列表(先于网络配置,以便从中删除无线网卡)
@@ -465,7 +465,7 @@ namespace FastWiFi
         private void CreateWiFi(string WiFiName, string WiFiPwd)
         {
             // Quotes are removed from SSID and key for the same reason as in NetShare.
-            string strNetsh = "netsh wlan set hostednetwork mode=allow ssid=\"" + WiFiName.Replace("\"", "") + "\" key=\"" + WiFiPwd.Replace("\"", "") + "\""; ;  //设置第一个命令
+            string strNetsh = "netsh wlan set hostednetwork mode=allow ssid=\"" + WiFiName.Replace("\"", "") + "\" key=\"" + WiFiPwd.Replace("\"", "") + "\"";  //设置第一个命令
             Class1.RunCmd(strNetsh);  //调用运行命令的函数
             Thread.Sleep(500);    //等待系统响应
         }
@@ -519,7 +519,6 @@ namespace FastWiFi
             cbBoxNetwork.Items.Clear();      //清空下拉单
             string StrCmd = Class1.GetCmd("ipconfig /all");
             string[] strSplit = StrCmd.Split(new string[] { "\r\n" }, StringSplitOptions.None);
-            int NetCount = 0;
             foreach (string Line in strSplit)  //遍历每一行数据
             {
                 // Matches header lines of localized ipconfig output whose marker text starts after
@@ -533,7 +532,6 @@ namespace FastWiFi
                     // first one found.
                     cbBoxNetwork.SelectedItem = cbBoxNetwork.Items[0];           //下拉菜单显示第一项
                 }
-                NetCount++;  //变量自增一
             }
             cbBoxNetwork.Items.Remove(cbBoxWireless.Text);  //删除已经列在无线网卡列表下拉框项目
         }
