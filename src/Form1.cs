@@ -72,7 +72,7 @@ namespace FastWiFi
                     lblWirelessInfo.Visible = true;               //显示无线网卡信息框
                     btnRefurbish.Visible = true;                 //显示刷新按钮
                 }
-                else if (WiFiIsOK())    //如果选中的无线网卡不支持Hosted Network
+                else if (WiFiNotSupported())    //如果选中的无线网卡不支持Hosted Network
                 {
                     lblWirelessInfo.Text = "您的无线网卡不支持承载网络";
                     lblWirelessInfo.Visible = true;
@@ -453,8 +453,8 @@ namespace FastWiFi
 
             // Quotes are stripped so a name cannot end its quoted argument early. Arguments go in
             // the order hosted adapter, internet adapter, "on" or "off".
-            string Strig = "cscript /nologo " + WinRoot + " \"" + WiFiInfo.Replace("\"", "") + "\" \"" + NetInfo.Replace("\"", "") + "\" \"" + OnOff + "\"";
-            Class1.RunCmd(Strig);  //调用运行命令的函数
+            string strCscript = "cscript /nologo " + WinRoot + " \"" + WiFiInfo.Replace("\"", "") + "\" \"" + NetInfo.Replace("\"", "") + "\" \"" + OnOff + "\"";
+            Class1.RunCmd(strCscript);  //调用运行命令的函数
             Thread.Sleep(500);    //等待防火墙响应
         }
         #endregion
@@ -583,11 +583,11 @@ namespace FastWiFi
                 if (Line.IndexOf("Virtual WiFi") >= 1)  //如果改行数据以指定开头,则下面的指令执行;如果不是不执行
                 {
                     #region 用倒序的原理获取本地连接内容
-                    for (int NetInfo = NetCount; NetInfo > 0; NetInfo--)   //从虚拟网卡的内容指定的位置循环
+                    for (int LineIndex = NetCount; LineIndex > 0; LineIndex--)   //从虚拟网卡的内容指定的位置循环
                     {
-                        if (strSplit[NetInfo].IndexOf("网适配器") >= 1)  //如果得到没有问题
+                        if (strSplit[LineIndex].IndexOf("网适配器") >= 1)  //如果得到没有问题
                         {
-                            NetName = strSplit[NetInfo].Substring(strSplit[NetInfo].IndexOf(" "), strSplit[NetInfo].IndexOf(":") - strSplit[NetInfo].IndexOf(" "));  //过滤不符合规范的字符串
+                            NetName = strSplit[LineIndex].Substring(strSplit[LineIndex].IndexOf(" "), strSplit[LineIndex].IndexOf(":") - strSplit[LineIndex].IndexOf(" "));  //过滤不符合规范的字符串
                             return NetName.Trim();             //得到本地连接的字符串
                         }
                     }
@@ -601,9 +601,9 @@ namespace FastWiFi
             return NetName;   //返回文字
         }
         /// <summary>
-        /// 判断本机网卡信息显示虚拟WiFi启动是否OK
+        /// 判断无线网卡是否不支持承载网络(虚拟WiFi)
         /// </summary>
-        private bool WiFiIsOK()
+        private bool WiFiNotSupported()
         {
             string StrCmd = Class1.GetCmd("netsh wlan show drivers");
             string[] strSplit = StrCmd.Split(new string[] { "\r\n" }, StringSplitOptions.None);
